@@ -245,7 +245,6 @@ partial class Form1
         txtActivationCode.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
         txtActivationCode.Location = new Point(24, 75);
         txtActivationCode.Name = "txtActivationCode";
-        txtActivationCode.PlaceholderText = "请输入激活码";
         txtActivationCode.Size = new Size(546, 33);
         txtActivationCode.TabIndex = 1;
         // 
@@ -363,7 +362,6 @@ partial class Form1
         txtToken.Location = new Point(10, 36);
         txtToken.Multiline = true;
         txtToken.Name = "txtToken";
-        txtToken.PlaceholderText = "请输入 Cursor Token...";
         txtToken.ScrollBars = ScrollBars.Vertical;
         txtToken.Size = new Size(728, 294);
         txtToken.TabIndex = 0;
@@ -517,7 +515,6 @@ partial class Form1
         // 
         txtCursorPath.Location = new Point(0, 3);
         txtCursorPath.Name = "txtCursorPath";
-        txtCursorPath.PlaceholderText = "请输入或自动查找 Cursor 路径";
         txtCursorPath.Size = new Size(710, 30);
         txtCursorPath.TabIndex = 1;
         // 
