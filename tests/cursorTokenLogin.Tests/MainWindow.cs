@@ -13,6 +13,7 @@ internal static class MainWindow
             try
             {
                 Application.EnableVisualStyles();
+                Application.SetCompatibleTextRenderingDefault(false);
                 using var form = new Form1();
                 form.Show();
                 Application.DoEvents();
