@@ -173,30 +173,18 @@ public class Form1Tests
         var wx = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "assets", "imgs", "wx.jpg");
         MainWindow.Run(form =>
         {
-            string[]? panels = null;
-            Assert.Equal("捐赠支持", form.ClickAndAnswer("btnDonate", dialog =>
-            {
-                panels = DonatePanels(dialog);
-                dialog.Close();
-            }));
-            Assert.Equal(new[] { "微信赞赏码: image", "支付宝赞赏码: image" }, panels);
+            Assert.Equal(new[] { "微信赞赏码: image", "支付宝赞赏码: image" }, OpenDonatePanels(form));
             Assert.Equal("已打开捐赠支持窗口。", form.Log().Last());
 
             File.Move(wx, wx + ".away");
             try
             {
-                form.ClickAndAnswer("btnDonate", dialog =>
-                {
-                    panels = DonatePanels(dialog);
-                    dialog.Close();
-                });
+                Assert.Equal(new[] { "微信赞赏码: 未找到图片：wx.jpg", "支付宝赞赏码: image" }, OpenDonatePanels(form));
             }
             finally
             {
                 File.Move(wx + ".away", wx);
             }
-
-            Assert.Equal(new[] { "微信赞赏码: 未找到图片：wx.jpg", "支付宝赞赏码: image" }, panels);
         });
     }
 
@@ -229,16 +217,22 @@ public class Form1Tests
         }
     }
 
-    // Each donate panel as "title: image", or its title and the text shown in the image's place.
-    private static string[] DonatePanels(Form dialog)
+    // Opens 捐赠支持 and reads each panel as "title: image", or its title and the text shown in the image's place.
+    private static string[]? OpenDonatePanels(Form form)
     {
-        return dialog.Controls.OfType<TableLayoutPanel>().Single().Controls.Cast<Control>()
-            .Select(panel =>
-            {
-                var shown = panel.Controls.OfType<Panel>().Single().Controls[0];
-                var content = shown is PictureBox { Image: not null } ? "image" : shown.Text;
-                return $"{panel.Controls.OfType<Label>().Single().Text}: {content}";
-            })
-            .ToArray();
+        string[]? panels = null;
+        Assert.Equal("捐赠支持", form.ClickAndAnswer("btnDonate", dialog =>
+        {
+            panels = dialog.Controls.OfType<TableLayoutPanel>().Single().Controls.Cast<Control>()
+                .Select(panel =>
+                {
+                    var shown = panel.Controls.OfType<Panel>().Single().Controls[0];
+                    var content = shown is PictureBox { Image: not null } ? "image" : shown.Text;
+                    return $"{panel.Controls.OfType<Label>().Single().Text}: {content}";
+                })
+                .ToArray();
+            dialog.Close();
+        }));
+        return panels;
     }
 }
