@@ -340,7 +340,9 @@ public partial class Form1 : Form
         var path = ResolveDonateImagePath(fileName);
         if (File.Exists(path))
         {
-            picture.Image = Image.FromFile(path);
+            var image = Image.FromFile(path);
+            picture.Image = image;
+            picture.Disposed += (_, _) => image.Dispose();
             imageHost.Controls.Add(picture);
         }
         else
