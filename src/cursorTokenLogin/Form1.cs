@@ -366,8 +366,7 @@ public partial class Form1 : Form
     private static string ResolveDonateImagePath(string fileName)
     {
         var appDir = AppDomain.CurrentDomain.BaseDirectory;
-        var direct = Path.Combine(appDir, "assets", "imgs", fileName);
-        return direct;
+        return Path.Combine(appDir, "assets", "imgs", fileName);
     }
 
     private void ApplyGlassEffect()
